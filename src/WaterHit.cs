@@ -31,7 +31,7 @@ public class WaterHit : MonoBehaviour {
 	void Explode()
 	{
 		isHit = true;
-		GameObject _explosion = Instantiate(explosion,Jahaz.transform.position,Jahaz.transform.rotation) as GameObject;
+		Instantiate(explosion,Jahaz.transform.position,Jahaz.transform.rotation);
 		// The delay runs on this object, not on the plane destroyed next.
 		Invoke ("ShowGameOver", 1f);
 		Destroy(MyPlane);
